@@ -1,0 +1,68 @@
+using Quantum.Data.Executor.Services;
+using Quantum.Data.SqlBuilder;
+using System.Data;
+
+namespace Quantum.Data.Executor.Implementations.Asmx
+{
+    /// <summary>
+    /// Executes commands using the ASMX client.
+    /// </summary>
+    public class AdvanceAsmxExecutor : BaseAsmxExecutor, IDataExecutor
+    {
+        private readonly zalsarexSoapClient _dcall;
+        private readonly string _securityKey;
+
+        public AdvanceAsmxExecutor(zalsarexSoapClient client, string securityKey)
+        {
+            _dcall = client ?? throw new ArgumentNullException(nameof(client));
+            _securityKey = securityKey ?? throw new ArgumentNullException(nameof(securityKey));
+        }
+
+        public async Task<bool> LoginAsync(string empresa, string usuario, string clave)
+        {
+            if (await _dcall.LoginAsync(empresa, usuario, clave))
+            {
+                return true;
+            }
+
+            try
+            {
+                var cmd = new SqlBuilder.SqlBuilder()
+                    .Select(X.A.Get032())
+                    .From(X.A.Get01012())
+                    .InnerJoin(X.A.Get01112(), X.A.Get234())
+                    .Where(X.A.Get02012(), X.A.Get331(), empresa)
+                    .And(X.A.Get03012(), X.A.Get331(), usuario)
+                    .Build();
+
+                DataSet ds = await GetDataSetAsync(cmd);
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    if (ds.Tables[0].Rows[0][X.A.Get03112()]?.ToString() == clave)
+                    {
+                        return true;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(X.A.Get431() + ex.Message);
+            }
+
+            return false;
+        }
+
+        public async Task<DataSet> GetDataSetAsync(SqlCommandResult command)
+        {
+            var sql = FlattenCommand(command);
+            return await _dcall.GetDatasetAsync(sql, _securityKey);
+        }
+
+        public async Task<int> ExecuteAsync(SqlCommandResult command)
+        {
+            var sql = FlattenCommand(command);
+            await _dcall.ExecAsync(sql, _securityKey);
+            return -1; // not available
+        }
+    }
+}
