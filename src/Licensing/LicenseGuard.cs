@@ -45,7 +45,7 @@ namespace Quantum.Data.Executor.Licensing
         {
             if (!_licenseValid)
             {
-                throw new Quantum.Data.Executor.Exceptions.QuantumLicenseException(X.A.Get23());
+                throw new Quantum.Data.Executor.Exceptions.QuantumLicenseException(Resources.StringTable.GetText00());
             }
         }
     }

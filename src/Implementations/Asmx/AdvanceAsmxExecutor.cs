@@ -28,17 +28,17 @@ namespace Quantum.Data.Executor.Implementations.Asmx
             try
             {
                 var cmd = new SqlBuilder.SqlBuilder()
-                    .Select(X.A.Get032())
-                    .From(X.A.Get01012())
-                    .InnerJoin(X.A.Get01112(), X.A.Get234())
-                    .Where(X.A.Get02012(), X.A.Get331(), empresa)
-                    .And(X.A.Get03012(), X.A.Get331(), usuario)
+                    .Select(Resources.StringTable.GetText35())
+                    .From(Resources.StringTable.GetText36())
+                    .InnerJoin(Resources.StringTable.GetText37(), Resources.StringTable.GetText38())
+                    .Where(Resources.StringTable.GetText39(), Resources.StringTable.GetText31(), empresa)
+                    .And(Resources.StringTable.GetText40(), Resources.StringTable.GetText31(), usuario)
                     .Build();
 
                 DataSet ds = await GetDataSetAsync(cmd);
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
-                    if (ds.Tables[0].Rows[0][X.A.Get03112()]?.ToString() == clave)
+                    if (ds.Tables[0].Rows[0][Resources.StringTable.GetText41()]?.ToString() == clave)
                     {
                         return true;
                     }
@@ -46,7 +46,7 @@ namespace Quantum.Data.Executor.Implementations.Asmx
             }
             catch (Exception ex)
             {
-                Console.WriteLine(X.A.Get431() + ex.Message);
+                Console.WriteLine(Resources.StringTable.GetText42() + ex.Message);
             }
 
             return false;
