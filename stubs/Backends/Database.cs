@@ -1,0 +1,50 @@
+// Stand-in for the servers' database: runs the SQL that reaches any of the stand-in servers
+// on one SQLite file and prints each statement to standard output.
+using System.Data;
+using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
+
+namespace Backends;
+
+public class Database
+{
+    private readonly string _connectionString;
+
+    public Database(string path)
+    {
+        _connectionString = new SqliteConnectionStringBuilder { DataSource = path }.ToString();
+    }
+
+    public T Run<T>(string sql, IEnumerable<KeyValuePair<string, object?>> parameters, Func<SqliteDataReader, T> read)
+    {
+        // T-SQL's two-argument ISNULL( is SQLite's IFNULL(; nothing else is rewritten.
+        sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+        Console.WriteLine(sql);
+        using var connection = new SqliteConnection(_connectionString);
+        connection.Open();
+        using var command = connection.CreateCommand();
+        command.CommandText = sql;
+        foreach (var parameter in parameters)
+            command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+        using var reader = command.ExecuteReader();
+        return read(reader);
+    }
+
+    public DataSet Query(string sql, params KeyValuePair<string, object?>[] parameters) => Run(sql, parameters, reader =>
+    {
+        var dataSet = new DataSet();
+        while (!reader.IsClosed && reader.FieldCount > 0)
+        {
+            var table = new DataTable();
+            table.Load(reader);
+            dataSet.Tables.Add(table);
+        }
+        return dataSet;
+    });
+
+    public int Execute(string sql) => Run(sql, [], reader =>
+    {
+        while (reader.NextResult()) { }
+        return reader.RecordsAffected;
+    });
+}
