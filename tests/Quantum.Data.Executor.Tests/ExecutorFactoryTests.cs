@@ -8,7 +8,7 @@ namespace Quantum.Data.Executor.Tests;
 
 /// <summary>Every test that reads or sets the licence state is in this one collection.</summary>
 [Collection("Backends")]
-public class ExecutorFactoryTests(BackendsFixture backends)
+public class ExecutorFactoryTests(BackendsFixture backends) : IDisposable
 {
     private static readonly Assembly Library = typeof(ExecutorFactory).Assembly;
 
@@ -22,6 +22,9 @@ public class ExecutorFactoryTests(BackendsFixture backends)
 
     private static ExecutorFactory Factory() =>
         new(new BindingSettings(), new ConfigurationDecryptor(ConfigurationDecryptorTests.SecretKey));
+
+    /// <summary>xunit disposes the class after each test: the licence state goes back to invalid.</summary>
+    public void Dispose() => SetLicenseValid(false);
 
     private static CrmSettings Crm() => new() { SecurityKey = ConfigurationDecryptorTests.Encrypt(BackendsFixture.Key) };
 
@@ -46,63 +49,42 @@ public class ExecutorFactoryTests(BackendsFixture backends)
     public async Task EveryCreate_NeedsItsSupportStep()
     {
         SetLicenseValid(true);
-        try
-        {
-            var factory = Factory();
+        var factory = Factory();
 
-            Assert.Equal(StringTable("GetText12"), Assert.Throws<InvalidOperationException>(() => factory.CreateDirectSqlExecutor("x")).Message);
-            Assert.Equal(StringTable("GetText13"), Assert.Throws<InvalidOperationException>(() => factory.CreateCrmExecutor()).Message);
-            Assert.Equal(StringTable("GetText27"), (await Assert.ThrowsAsync<InvalidOperationException>(() => factory.CreateAdvanceExecutorAsync("node-1"))).Message);
-        }
-        finally
-        {
-            SetLicenseValid(false);
-        }
+        Assert.Equal(StringTable("GetText12"), Assert.Throws<InvalidOperationException>(() => factory.CreateDirectSqlExecutor("x")).Message);
+        Assert.Equal(StringTable("GetText13"), Assert.Throws<InvalidOperationException>(() => factory.CreateCrmExecutor()).Message);
+        Assert.Equal(StringTable("GetText27"), (await Assert.ThrowsAsync<InvalidOperationException>(() => factory.CreateAdvanceExecutorAsync("node-1"))).Message);
     }
 
     [Fact]
     public async Task DirectSqlAndCrm_UseTheirDecryptedSettings()
     {
         SetLicenseValid(true);
-        try
-        {
-            var factory = Factory().AddDirectSqlSupport().AddCrmSupport(Crm());
-            var direct = factory.CreateDirectSqlExecutor(ConfigurationDecryptorTests.Encrypt(backends.ConnectionString));
-            var crm = factory.CreateCrmExecutor();
+        var factory = Factory().AddDirectSqlSupport().AddCrmSupport(Crm());
+        var direct = factory.CreateDirectSqlExecutor(ConfigurationDecryptorTests.Encrypt(backends.ConnectionString));
+        var crm = factory.CreateCrmExecutor();
 
-            var directRead = await direct.GetDataSetAsync(Sql("SELECT @p0 AS Value", "direct"));
-            // wscrm checks the key on writes only.
-            await crm.ExecuteAsync(Sql("CREATE TABLE factory_crm (Value TEXT)"));
-            var crmRead = await crm.GetDataSetAsync(Sql("SELECT @p0 AS Value", "crm"));
+        var directRead = await direct.GetDataSetAsync(Sql("SELECT @p0 AS Value", "direct"));
+        // wscrm checks the key on writes only.
+        await crm.ExecuteAsync(Sql("CREATE TABLE factory_crm (Value TEXT)"));
+        var crmRead = await crm.GetDataSetAsync(Sql("SELECT @p0 AS Value", "crm"));
 
-            Assert.Equal("direct", directRead.Tables[0].Rows[0]["Value"]);
-            Assert.Equal("crm", crmRead.Tables[0].Rows[0]["Value"]);
-        }
-        finally
-        {
-            SetLicenseValid(false);
-        }
+        Assert.Equal("direct", directRead.Tables[0].Rows[0]["Value"]);
+        Assert.Equal("crm", crmRead.Tables[0].Rows[0]["Value"]);
     }
 
     [Fact]
     public async Task Advance_LooksUpTheNodeAddressThroughCrm_AndReadsFromIt()
     {
         SetLicenseValid(true);
-        try
-        {
-            var factory = Factory().AddCrmSupport(Crm()).AddAdvanceSupport(new AdvanceSettings { NodeKey = "node-key" });
-            var crm = factory.CreateCrmExecutor();
-            await crm.ExecuteAsync(Sql("CREATE TABLE IPS (marca TEXT, ip1 TEXT, ip2 TEXT, ip2_publica INTEGER, ip_sop TEXT, ip_pru TEXT)"));
-            await crm.ExecuteAsync(Sql("INSERT INTO IPS (marca, ip1) VALUES (@p0, @p1)", "node-1", backends.BaseUrl + "/zalsarex.asmx"));
+        var factory = Factory().AddCrmSupport(Crm()).AddAdvanceSupport(new AdvanceSettings { NodeKey = "node-key" });
+        var crm = factory.CreateCrmExecutor();
+        await crm.ExecuteAsync(Sql("CREATE TABLE IPS (marca TEXT, ip1 TEXT, ip2 TEXT, ip2_publica INTEGER, ip_sop TEXT, ip_pru TEXT)"));
+        await crm.ExecuteAsync(Sql("INSERT INTO IPS (marca, ip1) VALUES (@p0, @p1)", "node-1", backends.BaseUrl + "/zalsarex.asmx"));
 
-            var advance = await factory.CreateAdvanceExecutorAsync("node-1");
-            var read = await advance.GetDataSetAsync(Sql("SELECT @p0 AS Value", "advance"));
+        var advance = await factory.CreateAdvanceExecutorAsync("node-1");
+        var read = await advance.GetDataSetAsync(Sql("SELECT @p0 AS Value", "advance"));
 
-            Assert.Equal("advance", read.Tables[0].Rows[0]["Value"]);
-        }
-        finally
-        {
-            SetLicenseValid(false);
-        }
+        Assert.Equal("advance", read.Tables[0].Rows[0]["Value"]);
     }
 }
