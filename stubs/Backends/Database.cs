@@ -15,7 +15,8 @@ public class Database
         _connectionString = new SqliteConnectionStringBuilder { DataSource = path }.ToString();
     }
 
-    public T Run<T>(string sql, IEnumerable<KeyValuePair<string, object?>> parameters, Func<SqliteDataReader, T> read)
+    /// <summary>Hands read the reader and, once it is read through, the rows that the statement itself changed.</summary>
+    public T Run<T>(string sql, IEnumerable<KeyValuePair<string, object?>> parameters, Func<SqliteDataReader, Func<int>, T> read)
     {
         // T-SQL's two-argument ISNULL( is SQLite's IFNULL(; nothing else is rewritten.
         sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
@@ -26,11 +27,13 @@ public class Database
         command.CommandText = sql;
         foreach (var parameter in parameters)
             command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+        var before = SQLitePCL.raw.sqlite3_total_changes(connection.Handle);
         using var reader = command.ExecuteReader();
-        return read(reader);
+        // RecordsAffected adds the connection's last INSERT, UPDATE or DELETE count for a statement that changes no row.
+        return read(reader, () => reader.RecordsAffected < 0 ? -1 : SQLitePCL.raw.sqlite3_total_changes(connection.Handle) - before);
     }
 
-    public DataSet Query(string sql, params KeyValuePair<string, object?>[] parameters) => Run(sql, parameters, reader =>
+    public DataSet Query(string sql, params KeyValuePair<string, object?>[] parameters) => Run(sql, parameters, (reader, _) =>
     {
         var dataSet = new DataSet();
         while (!reader.IsClosed && reader.FieldCount > 0)
@@ -42,9 +45,9 @@ public class Database
         return dataSet;
     });
 
-    public int Execute(string sql) => Run(sql, [], reader =>
+    public int Execute(string sql) => Run(sql, [], (reader, changed) =>
     {
         while (reader.NextResult()) { }
-        return reader.RecordsAffected;
+        return changed();
     });
 }

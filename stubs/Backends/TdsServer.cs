@@ -162,14 +162,14 @@ public class TdsServer(Database database, int port) : BackgroundService
     {
         try
         {
-            var affected = database.Run(sql, parameters, reader =>
+            var affected = database.Run(sql, parameters, (reader, changed) =>
             {
                 if (reader.FieldCount > 0)
                 {
                     do WriteResult(output, reader);
                     while (reader.NextResult());
                 }
-                return reader.RecordsAffected;
+                return changed();
             });
             Done(output, affected >= 0 ? 0x10 : 0, 0xC3, Math.Max(affected, 0));
         }

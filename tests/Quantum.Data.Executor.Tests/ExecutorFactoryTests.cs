@@ -1,4 +1,7 @@
 using System.Reflection;
+using System.ServiceModel;
+using System.Text.RegularExpressions;
+using Microsoft.Data.SqlClient;
 using Quantum.Data.Executor.Configuration;
 using Quantum.Data.Executor.Exceptions;
 using Quantum.Data.Executor.Licensing;
@@ -79,8 +82,19 @@ public class ExecutorFactoryTests(BackendsFixture backends) : IDisposable
         SetLicenseValid(true);
         var factory = Factory().AddCrmSupport(Crm()).AddAdvanceSupport(new AdvanceSettings { NodeKey = "node-key" });
         var crm = factory.CreateCrmExecutor();
-        await crm.ExecuteAsync(Sql("CREATE TABLE IPS (marca TEXT, ip1 TEXT, ip2 TEXT, ip2_publica INTEGER, ip_sop TEXT, ip_pru TEXT)"));
-        await crm.ExecuteAsync(Sql("INSERT INTO IPS (marca, ip1) VALUES (@p0, @p1)", "node-1", backends.BaseUrl + "/zalsarex.asmx"));
+        var (table, nodeColumn) = (StringTable("GetText29"), StringTable("GetText30"));
+        await crm.ExecuteAsync(Sql($"CREATE TABLE {table} ({nodeColumn} TEXT)"));
+        // The columns that the factory's select list reads are learned from the stand-in's faults.
+        var select = Sql($"SELECT {StringTable("GetText28")} FROM {table}");
+        select.Parameters.Add(new SqlParameter(StringTable("GetText32"), "node-key"));
+        var columns = new List<string>();
+        while (await Record.ExceptionAsync(() => crm.GetDataSetAsync(select)) is FaultException fault)
+        {
+            columns.Add(Regex.Match(fault.Message, @"no such column: (\w+)").Groups[1].Value);
+            await crm.ExecuteAsync(Sql($"ALTER TABLE {table} ADD COLUMN {columns[^1]} TEXT"));
+        }
+        await crm.ExecuteAsync(Sql($"INSERT INTO {table} ({nodeColumn}, {string.Join(", ", columns)}) VALUES (@p0{string.Concat(columns.Select(_ => ", @p1"))})",
+            "node-1", backends.BaseUrl + "/zalsarex.asmx"));
 
         var advance = await factory.CreateAdvanceExecutorAsync("node-1");
         var read = await advance.GetDataSetAsync(Sql("SELECT @p0 AS Value", "advance"));
