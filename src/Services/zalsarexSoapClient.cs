@@ -200,6 +200,7 @@ namespace Quantum.Data.Executor.Services
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 return result;
             }
             if ((endpointConfiguration == EndpointConfiguration.zalsarexSoap12))
@@ -208,7 +209,7 @@ namespace Quantum.Data.Executor.Services
                 System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
                 textBindingElement.MessageVersion = System.ServiceModel.Channels.MessageVersion.CreateVersion(System.ServiceModel.EnvelopeVersion.Soap12, System.ServiceModel.Channels.AddressingVersion.None);
                 result.Elements.Add(textBindingElement);
-                System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+                System.ServiceModel.Channels.HttpsTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpBindingElement.AllowCookies = true;
                 httpBindingElement.MaxBufferSize = int.MaxValue;
                 httpBindingElement.MaxReceivedMessageSize = 2147483647;
@@ -222,11 +223,11 @@ namespace Quantum.Data.Executor.Services
         {
             if ((endpointConfiguration == EndpointConfiguration.zalsarexSoap))
             {
-                return new System.ServiceModel.EndpointAddress("http://ws.example:90/appQA/webservice/zalsarex.asmx");
+                return new System.ServiceModel.EndpointAddress("https://ws.example:90/appQA/webservice/zalsarex.asmx");
             }
             if ((endpointConfiguration == EndpointConfiguration.zalsarexSoap12))
             {
-                return new System.ServiceModel.EndpointAddress("http://ws.example:90/appQA/webservice/zalsarex.asmx");
+                return new System.ServiceModel.EndpointAddress("https://ws.example:90/appQA/webservice/zalsarex.asmx");
             }
             throw new System.InvalidOperationException(string.Format((("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.")), endpointConfiguration));
         }

@@ -18,8 +18,10 @@ public class Database
     /// <summary>Hands read the reader and, once it is read through, the rows that the statement itself changed.</summary>
     public T Run<T>(string sql, IEnumerable<KeyValuePair<string, object?>> parameters, Func<SqliteDataReader, Func<int>, T> read)
     {
-        // T-SQL's two-argument ISNULL( is SQLite's IFNULL(; nothing else is rewritten.
+        // T-SQL's two-argument ISNULL( is SQLite's IFNULL(, and a Unicode literal N'...' is SQLite's '...';
+        // nothing else is rewritten.
         sql = Regex.Replace(sql, @"\bISNULL\s*\(", "IFNULL(", RegexOptions.IgnoreCase);
+        sql = Regex.Replace(sql, @"'(?:[^']|'')*'|\bN('(?:[^']|'')*')", match => match.Groups[1].Success ? match.Groups[1].Value : match.Value);
         Console.WriteLine(sql);
         using var connection = new SqliteConnection(_connectionString);
         connection.Open();

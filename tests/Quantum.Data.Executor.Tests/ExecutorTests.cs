@@ -77,6 +77,12 @@ public class ExecutorTests(BackendsFixture backends)
         Assert.False(await executor.LoginAsync("ACME-fallback", "ana", "wrong"));
         // The fallback query reached the server with the company flattened into its text.
         Assert.Contains("'ACME-fallback'", BackendsFixture.Log.ToString());
+        // The generated default endpoints send the login and the key over TLS only.
+        foreach (var configuration in Enum.GetValues<zalsarexSoapClient.EndpointConfiguration>())
+        {
+            var defaultEndpoint = new zalsarexSoapClient(configuration).Endpoint;
+            Assert.Equal(("https", "https"), (defaultEndpoint.Address.Uri.Scheme, defaultEndpoint.Binding.Scheme));
+        }
     }
 
     [Fact]

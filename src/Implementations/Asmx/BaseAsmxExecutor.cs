@@ -140,7 +140,7 @@ public abstract class BaseAsmxExecutor
             int or long or decimal or double or float or byte => Convert.ToString(value, CultureInfo.InvariantCulture) ?? "0",
             DateTime dt => "'" + dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'",
             Guid g => $"'{value}'",
-            _ => "'" + value.ToString()?.Replace("'", "''") + "'"
+            _ => "N'" + value.ToString()?.Replace("'", "''") + "'"
         };
     }
 }
