@@ -65,6 +65,7 @@ namespace Quantum.Data.Executor.Services
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
+                result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 return result;
             }
             if ((endpointConfiguration == EndpointConfiguration.wscrmSoap12))
@@ -73,7 +74,7 @@ namespace Quantum.Data.Executor.Services
                 System.ServiceModel.Channels.TextMessageEncodingBindingElement textBindingElement = new System.ServiceModel.Channels.TextMessageEncodingBindingElement();
                 textBindingElement.MessageVersion = System.ServiceModel.Channels.MessageVersion.CreateVersion(System.ServiceModel.EnvelopeVersion.Soap12, System.ServiceModel.Channels.AddressingVersion.None);
                 result.Elements.Add(textBindingElement);
-                System.ServiceModel.Channels.HttpTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpTransportBindingElement();
+                System.ServiceModel.Channels.HttpsTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpBindingElement.AllowCookies = true;
                 httpBindingElement.MaxBufferSize = int.MaxValue;
                 httpBindingElement.MaxReceivedMessageSize = 2147483647;
@@ -87,11 +88,11 @@ namespace Quantum.Data.Executor.Services
         {
             if ((endpointConfiguration == EndpointConfiguration.wscrmSoap))
             {
-                return new System.ServiceModel.EndpointAddress("http://ws.example:90/appQA/webservice/wscrm.asmx");
+                return new System.ServiceModel.EndpointAddress("https://ws.example:90/appQA/webservice/wscrm.asmx");
             }
             if ((endpointConfiguration == EndpointConfiguration.wscrmSoap12))
             {
-                return new System.ServiceModel.EndpointAddress("http://ws.example:90/appQA/webservice/wscrm.asmx");
+                return new System.ServiceModel.EndpointAddress("https://ws.example:90/appQA/webservice/wscrm.asmx");
             }
             throw new System.InvalidOperationException(string.Format((("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.")), endpointConfiguration));
         }

@@ -61,6 +61,12 @@ public class ExecutorTests(BackendsFixture backends)
         Assert.Equal("lead", read.Tables[0].Rows[0]["Name"]);
         var refused = new CrmAsmxExecutor(new BindingSettings(), "wrong-key");
         await Assert.ThrowsAsync<FaultException>(() => refused.ExecuteAsync(Sql("DELETE FROM crm_items")));
+        // The generated default endpoints send the key over TLS only.
+        foreach (var configuration in Enum.GetValues<wscrmSoapClient.EndpointConfiguration>())
+        {
+            var defaultEndpoint = new wscrmSoapClient(configuration).Endpoint;
+            Assert.Equal(("https", "https"), (defaultEndpoint.Address.Uri.Scheme, defaultEndpoint.Binding.Scheme));
+        }
     }
 
     [Fact]
