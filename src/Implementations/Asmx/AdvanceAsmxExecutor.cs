@@ -9,18 +9,18 @@ namespace Quantum.Data.Executor.Implementations.Asmx
     /// </summary>
     public class AdvanceAsmxExecutor : BaseAsmxExecutor, IDataExecutor
     {
-        private readonly zalsarexSoapClient _dcall;
+        private readonly zalsarexSoapClient _client;
         private readonly string _securityKey;
 
         public AdvanceAsmxExecutor(zalsarexSoapClient client, string securityKey)
         {
-            _dcall = client ?? throw new ArgumentNullException(nameof(client));
+            _client = client ?? throw new ArgumentNullException(nameof(client));
             _securityKey = securityKey ?? throw new ArgumentNullException(nameof(securityKey));
         }
 
         public async Task<bool> LoginAsync(string empresa, string usuario, string clave)
         {
-            if (await _dcall.LoginAsync(empresa, usuario, clave))
+            if (await _client.LoginAsync(empresa, usuario, clave))
             {
                 return true;
             }
@@ -55,13 +55,13 @@ namespace Quantum.Data.Executor.Implementations.Asmx
         public async Task<DataSet> GetDataSetAsync(SqlCommandResult command)
         {
             var sql = FlattenCommand(command);
-            return await _dcall.GetDatasetAsync(sql, _securityKey);
+            return await _client.GetDatasetAsync(sql, _securityKey);
         }
 
         public async Task<int> ExecuteAsync(SqlCommandResult command)
         {
             var sql = FlattenCommand(command);
-            await _dcall.ExecAsync(sql, _securityKey);
+            await _client.ExecAsync(sql, _securityKey);
             return -1; // not available
         }
     }
