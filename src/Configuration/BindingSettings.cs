@@ -14,10 +14,10 @@ public class BindingSettings
     private TimeSpan _receiveTimeout = TimeSpan.FromMinutes(10);
     private TimeSpan _sendTimeout = TimeSpan.FromMinutes(1);
     /// <summary>
-    /// 2147483647 is int.MaxValue, the largest size a binding buffer can hold, even though the
-    /// property type is long.
+    /// int.MaxValue is the largest size a binding buffer can hold, even though the property type
+    /// is long.
     /// </summary>
-    private long _maxReceivedMessageSize = 2147483647; // Maximum message size (2GB)
+    private long _maxReceivedMessageSize = int.MaxValue; // Maximum message size (2GB)
 
     /// <summary>
     /// WCF close timeout

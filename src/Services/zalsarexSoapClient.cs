@@ -198,7 +198,7 @@ namespace Quantum.Data.Executor.Services
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
                 result.MaxBufferSize = int.MaxValue;
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 result.AllowCookies = true;
                 result.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 return result;
@@ -212,11 +212,11 @@ namespace Quantum.Data.Executor.Services
                 System.ServiceModel.Channels.HttpsTransportBindingElement httpBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpBindingElement.AllowCookies = true;
                 httpBindingElement.MaxBufferSize = int.MaxValue;
-                httpBindingElement.MaxReceivedMessageSize = 2147483647;
+                httpBindingElement.MaxReceivedMessageSize = int.MaxValue;
                 result.Elements.Add(httpBindingElement);
                 return result;
             }
-            throw new System.InvalidOperationException(string.Format((("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.")), endpointConfiguration));
+            throw new System.InvalidOperationException(string.Format("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.", endpointConfiguration));
         }
 
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration)
@@ -229,7 +229,7 @@ namespace Quantum.Data.Executor.Services
             {
                 return new System.ServiceModel.EndpointAddress("https://ws.example:90/appQA/webservice/zalsarex.asmx");
             }
-            throw new System.InvalidOperationException(string.Format((("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.")), endpointConfiguration));
+            throw new System.InvalidOperationException(string.Format("No se pudo encontrar el punto de conexión con el nombre \'{0}\'.", endpointConfiguration));
         }
 
         public enum EndpointConfiguration
