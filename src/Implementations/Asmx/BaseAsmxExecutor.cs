@@ -20,7 +20,7 @@ public abstract class BaseAsmxExecutor
 
         if (command.Parameters.Any())
         {
-            // Requirement: Sort by Name length DESC to avoid partial substitutions (e.g., @p1 vs @p10)
+            // Sort by name length, longest first, to avoid partial substitutions (e.g., @p1 vs @p10)
             var parameters = command.Parameters.OrderByDescending(p => p.ParameterName.Length).ToList();
 
             // Single pass over the text: placeholders are only substituted outside of
